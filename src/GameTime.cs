@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class GameTime : MonoBehaviour {
+	public static float timeOfDay;
+}
